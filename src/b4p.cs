@@ -25,6 +25,11 @@ using Dbasic.EnhancedControls;
 		public string timeFormat;
 		public string b4pdir;
 		public static  string cPPC;
+		public static System.Globalization.CultureInfo cul = System.Globalization.CultureInfo.InvariantCulture;
+		public bool autoScale;
+		public delegate string del0();
+		public delegate string del1(string p1);
+		public delegate string del2(string p1, string p2);
 		public Color transColor = Color.Violet;
 		public SolidBrush foreBrush = new SolidBrush( Color.Violet );
 		public System.Threading.Thread tdRunning;
@@ -123,11 +128,12 @@ using Dbasic.EnhancedControls;
 				tdRunning = System.Threading.Thread.CurrentThread;
 				b4pdir = System.IO.Path.GetDirectoryName( System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
 				cPPC = "true";
-				// The code base is a "file:\" URI; removing 6 characters leaves a plain directory
-				// path. cPPC stays "true" unless the path had that prefix and the platform is not
+				// The code base is a "file:" URI ("file:\C:\dir" on Windows, "file:/dir" under Mono);
+				// removing the scheme and any backslash after it leaves a plain directory path.
+				// cPPC stays "true" unless the path had that prefix and the platform is not
 				// Windows CE.
-				if (b4pdir.StartsWith("file:\\")){
-					b4pdir = b4pdir.Remove(0,6);
+				if (b4pdir.StartsWith("file:")){
+					b4pdir = b4pdir.Remove(0,5).TrimStart('\\');
 					if (System.Environment.OSVersion.Platform != PlatformID.WinCE){
 						cPPC = "false";
 					}
