@@ -6,6 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Media;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 
 namespace Dbasic
@@ -36,8 +37,37 @@ namespace Dbasic
         {
             SoundPlayer player = new SoundPlayer(path);
             player.Load();
-            player.Play();
+            if (soundDevice)
+            {
+                player.Play();
+            }
         }
+
+        // Mono's player loops without end where no sound device opens, so it plays only where
+        // ALSA opens one (always off Unix).
+        private static readonly bool soundDevice = OpenSoundDevice();
+
+        private static bool OpenSoundDevice()
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Unix) return true;
+            try
+            {
+                IntPtr pcm;
+                if (snd_pcm_open(out pcm, "default", 0, 0) < 0) return false;
+                snd_pcm_close(pcm);
+                return true;
+            }
+            catch (DllNotFoundException)
+            {
+                return false;
+            }
+        }
+
+        [DllImport("libasound.so.2")]
+        private static extern int snd_pcm_open(out IntPtr pcm, string name, int stream, int mode);
+
+        [DllImport("libasound.so.2")]
+        private static extern int snd_pcm_close(IntPtr pcm);
 
         public Bitmap GetBitmapFromResource(string name)
         {
