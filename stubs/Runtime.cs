@@ -43,8 +43,8 @@ namespace Dbasic
             }
         }
 
-        // Mono's player loops without end where no sound device opens, so it plays only where
-        // ALSA opens one (always off Unix).
+        // Mono's player loops without end where no sound device opens, so on Unix it plays only
+        // where ALSA opens one.
         private static readonly bool soundDevice = OpenSoundDevice();
 
         private static bool OpenSoundDevice()
