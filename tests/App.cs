@@ -18,8 +18,7 @@ namespace Thermo.Tests
     /// </summary>
     public sealed class App : IDisposable
     {
-        public static readonly string Dir = Path.GetDirectoryName(typeof(b4p).Assembly.Location);
-        public static readonly string Ini = Path.Combine(Dir, "LastMetrics.ini");
+        public static readonly string Ini = Path.Combine(Path.GetDirectoryName(typeof(b4p).Assembly.Location), "LastMetrics.ini");
         public readonly b4p B;
         private readonly Thread thread;
         private IAsyncResult tap;
@@ -58,7 +57,7 @@ namespace Thermo.Tests
 
         public T Get<T>(string name) { return (T)B.htControls[name]; }
 
-        public string Text(string name) { return Ui(() => Get<object>(name) is MenuItem ? Get<MenuItem>(name).Text : Get<Control>(name).Text); }
+        public string Text(string name) { return Ui(() => Get<Control>(name).Text); }
 
         public void SetText(string name, string text) { Do(() => Get<Control>(name).Text = text); }
 
