@@ -207,6 +207,15 @@ namespace Dbasic
             }
             catch(Exception ex)
             {
+                // On a failed write the key is removed and the writer closed, so the file is
+                // released and "_main_c1" is free again for a later save or load. A close that
+                // fails again on the same unwritten data still releases the file.
+                if(this.htStreams.Contains("_main_c1"))
+                {
+                    IStream var__main_c1 = (IStream)this.htStreams["_main_c1"];
+                    this.htStreams.Remove("_main_c1");
+                    try{var__main_c1.Close();}catch{}
+                }
                 ShowError(ex, "_main_savesettings");
                 return "";
             }
