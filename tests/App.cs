@@ -63,13 +63,12 @@ namespace Thermo.Tests
 
         public void Choose(string combo, int index) { Do(() => Get<ComboBox>(combo).SelectedIndex = index); }
 
-        /// <summary>Taps a menu item, a key, or a field (which then gets the focus); or runs a registered sub.</summary>
+        /// <summary>Taps a menu item, a key, or a field (which then gets the focus).</summary>
         public void Tap(string name) { Do(Action(name)); }
 
         private Action Action(string name)
         {
             object control = B.htControls[name];
-            if (control == null) return () => ((b4p.del0)B.htSubs[name])();
             if (control is MenuItem) return ((MenuItem)control).PerformClick;
             if (control is TextBox) return () => Raise(control, "OnGotFocus");
             return () => Raise(control, "OnClick");

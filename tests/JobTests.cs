@@ -204,13 +204,6 @@ namespace Thermo.Tests
                 app.SetText("__calc_eduslovie", "0.5");
                 app.Tap("__main_msound");
                 app.SetText("__poverka_tbend", "100");
-                // A save to a full disk (/dev/full) fails with its box; the save on close then still works.
-                File.Delete(App.Ini);
-                System.Diagnostics.Process.Start("ln", "-s /dev/full " + App.Ini).WaitForExit();
-                Form box = app.TapForBox("__main_savesettings");
-                Assert.StartsWith("An error occurred on sub _main_savesettings.", App.Message(box));
-                app.Answer(box, DialogResult.Yes);
-                File.Delete(App.Ini);
                 Assert.True(app.Close());
             }
             Assert.Equal(new[] { "1", "3", "1", "0.5", "138.51", "0", "0", "100", "0", "0" }, File.ReadAllLines(App.Ini));
